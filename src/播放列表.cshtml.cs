@@ -78,8 +78,7 @@ namespace Furion.ViewEngine
             #line default
             #line hidden
             WriteLiteral("                             ");
-            // The status 1 branch is empty on purpose in effect: edit is offered only while status
-            // is 2.
+            // The status 1 branch is empty on purpose: edit is offered only while status is 2.
             WriteLiteral("{{# if(d.status == 1){ }} \r\n                                ");
             WriteLiteral("{{# }else if(d.status==2){ }}\r\n                                 <a href=\'#\'");
             BeginWriteAttribute("class", " class=\'", 1118, "\'", 1143, 2);
